@@ -353,7 +353,7 @@ namespace PDF
                 }
 
 
-                var builder = new ConfigurationBuilder()
+                var builder = new Microsoft.Extensions.Configuration.ConfigurationBuilder()
                         .SetBasePath(specificDirectory)
                         .AddJsonFile("settings.json",
                             optional: true,
@@ -985,7 +985,7 @@ namespace PDF
                 if (Directory.Exists(directoryPath))
                 {
                     // Open the directory in File Explorer
-                    System.Diagnostics.Process.Start("explorer", new[] { directoryPath });
+                    System.Diagnostics.Process.Start("explorer", directoryPath);
                 }
                 else
                 {

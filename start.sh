@@ -1,0 +1,11 @@
+#!/bin/sh
+# Builds the program and starts it under Mono with this host's stand-ins (see README).
+set -e
+top=$(cd "$(dirname "$0")" && pwd)
+out="$top/001_PDF/src/bin/Debug/net48"
+sh "$top/stubs/install-fonts.sh"
+dotnet build -v q "$top/001_PDF/src/PDF.csproj"
+gcc -shared -fPIC -o "$out/libuser32.so" "$top/stubs/user32.c"
+# The program makes its C:\ConvertedPDFFiles folder in the working folder: keep it out of the repo.
+cd "$HOME"
+PATH="$top/stubs:$PATH" exec mono "$out/PDF.exe"

@@ -1,0 +1,29 @@
+using System.Reflection;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace PDF.Tests
+{
+    public class StartTests
+    {
+        internal static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        [Fact]
+        public void TheLoadedMainWindowShowsNoFilesAndTheVersion()
+        {
+            using (var form = new frmMain())
+            {
+                form.Show();
+                Application.DoEvents();
+
+                Assert.Equal("0 Files to Convert", Field<Label>(form, "lblHeading").Text);
+                Assert.Equal(Environment.GetEnvironmentVariable("INSTALLER_APP_VERSION") ?? "1.0.0", Field<Label>(form, "lblVersion").Text);
+                form.Close();
+            }
+        }
+    }
+}
