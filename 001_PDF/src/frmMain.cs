@@ -866,7 +866,7 @@ namespace PDF
                         }
                         
                         // Construct the output path with the same filename but .pdf extension
-                        targetFile = targetFile + "\\" + Path.GetFileNameWithoutExtension(sourceFile) + ".pdf";
+                        targetFile = Path.Combine(targetFile, Path.GetFileNameWithoutExtension(sourceFile) + ".pdf");
                         
                         // If set to save in default location (same as source), adjust the extension
                         if (selectedPath == "Default")
@@ -941,21 +941,20 @@ namespace PDF
                     notifyIcon.Text = text;
                 }));
 
-                // When minimised, only the balloon tip is shown. The ready UI, the recovery keys
-                // and the done message are handled only in the other branch.
+                this.Invoke(new Action(() =>
+                {
+                    ShowReadyToConvertUI();
+                }));
+                AddAppSetting("lastConversionComplete", "1");
+                AddAppSetting("lastToConvertFilePaths", "");
+                AddAppSetting("lastConvertedFilePaths", "");
+                // When minimised, the balloon tip is shown in place of the done message.
                 if (this.WindowState == FormWindowState.Minimized)
                 {
                     notifyIcon.ShowBalloonTip(1000);
                 }
                 else
                 {
-                    this.Invoke(new Action(() =>
-                    {
-                        ShowReadyToConvertUI();
-                    }));
-                    AddAppSetting("lastConversionComplete", "1");
-                    AddAppSetting("lastToConvertFilePaths", "");
-                    AddAppSetting("lastConvertedFilePaths", "");
                     CustomMessageBox.Show("Files converted successfully.", "Done!", CustomMessageBoxIcon.Done, this);
                 }
             }

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using DocumentFormat.OpenXml.Packaging;
 using DocumentFormat.OpenXml.Wordprocessing;
@@ -162,13 +163,12 @@ namespace HelloWorldLibrary
                         
                         // Process runs within the paragraph
                         bool hasText = false;
-                        // All runs of a paragraph are drawn on one line one after another; there
-                        // is no wrapping, so long text can run past the right margin.
+                        // The runs of a paragraph follow one another on a line, which wraps at
+                        // word boundaries inside the margins; each word keeps its run's font.
                         foreach (var run in paragraph.Elements<Run>())
                         {
-                            // Only the first Text child of a run is read; further Text elements in
-                            // the same run are not drawn.
-                            string text = run.GetFirstChild<DocumentFormat.OpenXml.Wordprocessing.Text>()?.Text;
+                            // All of the run's text is read, with its tabs and breaks.
+                            string text = GetRunText(run);
                             if (string.IsNullOrEmpty(text))
                                 continue;
 
@@ -177,12 +177,12 @@ namespace HelloWorldLibrary
                             // Determine font style
                             XFont currentFont = normalFont;
                             var runProperties = run.RunProperties;
-                            // Any Bold element counts as bold, whatever its value, and the same
-                            // holds for italic below.
-                            bool isBold = runProperties?.Bold != null || 
-                                         runProperties?.BoldComplexScript != null;
-                            bool isItalic = runProperties?.Italic != null || 
-                                           runProperties?.ItalicComplexScript != null;
+                            // A Bold element counts as bold unless its value is false, as in
+                            // <w:b w:val="0"/>; the same holds for italic below.
+                            bool isBold = IsOn(runProperties?.Bold) || 
+                                         IsOn(runProperties?.BoldComplexScript);
+                            bool isItalic = IsOn(runProperties?.Italic) || 
+                                           IsOn(runProperties?.ItalicComplexScript);
                             
                             // Heading style overrides run formatting, so every run of a heading
                             // uses the 16-point bold font.
@@ -195,15 +195,42 @@ namespace HelloWorldLibrary
                             else if (isItalic)
                                 currentFont = italicFont;
 
-                            // Draw text
-                            gfx.DrawString(text, currentFont, XBrushes.Black, xPosition, yPosition);
-                            
-                            // Calculate text width and move position
-                            XSize textSize = gfx.MeasureString(text, currentFont);
-                            xPosition += textSize.Width;
                             // Line height is the tallest run font plus 20%, e.g. a 16-point
                             // heading font gives about 19 points.
                             lineHeight = Math.Max(lineHeight, currentFont.Height * 1.2);
+
+                            // Draw the text a word or a space at a time
+                            foreach (Match piece in Regex.Matches(text, @"\n|[^\S\n]+|\S+"))
+                            {
+                                bool isBreak = piece.Value == "\n";
+                                // Spaces at the start of a line are not drawn.
+                                if (!isBreak && string.IsNullOrWhiteSpace(piece.Value) && xPosition == DefaultMargin)
+                                    continue;
+
+                                double width = isBreak ? 0 : gfx.MeasureString(piece.Value, currentFont).Width;
+                                // A word that would pass the right margin starts a new line, unless
+                                // it is the first on its line.
+                                if (isBreak || (xPosition > DefaultMargin && xPosition + width > DefaultMargin + pageWidth))
+                                {
+                                    yPosition += lineHeight;
+                                    xPosition = DefaultMargin;
+                                    lineHeight = currentFont.Height * 1.2;
+                                    // A line past the bottom margin goes on a new page, as
+                                    // paragraphs do.
+                                    if (yPosition > page.Height - DefaultMargin - 20)
+                                    {
+                                        page = pdfDocument.AddPage();
+                                        gfx = XGraphics.FromPdfPage(page);
+                                        textFormatter = new XTextFormatter(gfx);
+                                        yPosition = DefaultMargin;
+                                    }
+                                    if (isBreak || string.IsNullOrWhiteSpace(piece.Value))
+                                        continue;
+                                }
+
+                                gfx.DrawString(piece.Value, currentFont, XBrushes.Black, xPosition, yPosition);
+                                xPosition += width;
+                            }
                         }
 
                         // Move to next line if paragraph had text
@@ -322,9 +349,28 @@ namespace HelloWorldLibrary
 
         private string GetParagraphText(DocumentFormat.OpenXml.Wordprocessing.Paragraph paragraph)
         {
-            // Missing Text children count as empty strings, so the join never holds nulls.
-            return string.Join("", paragraph.Descendants<Run>()
-                .Select(r => r.GetFirstChild<DocumentFormat.OpenXml.Wordprocessing.Text>()?.Text ?? ""));
+            // Runs without text count as empty strings, so the join never holds nulls.
+            return string.Join("", paragraph.Descendants<Run>().Select(GetRunText));
+        }
+
+        /// <summary>
+        /// A run's text: all of its Text elements in order, a tab as a space and a break as a new
+        /// line.
+        /// </summary>
+        private static string GetRunText(Run run)
+        {
+            return string.Concat(run.ChildElements.Select(e =>
+                e is DocumentFormat.OpenXml.Wordprocessing.Text text ? text.Text :
+                e is TabChar ? " " :
+                e is Break || e is CarriageReturn ? "\n" : ""));
+        }
+
+        /// <summary>
+        /// An on/off property such as Bold is on when present, unless its value says false.
+        /// </summary>
+        private static bool IsOn(OnOffType property)
+        {
+            return property != null && (property.Val == null || property.Val.Value);
         }
 
         private bool IsHeading(DocumentFormat.OpenXml.Wordprocessing.Paragraph paragraph)
@@ -338,13 +384,13 @@ namespace HelloWorldLibrary
         private bool IsBold(DocumentFormat.OpenXml.Wordprocessing.Paragraph paragraph)
         {
             return paragraph.Descendants<Run>().Any(r => 
-                r.RunProperties?.Bold != null || r.RunProperties?.BoldComplexScript != null);
+                IsOn(r.RunProperties?.Bold) || IsOn(r.RunProperties?.BoldComplexScript));
         }
 
         private bool IsItalic(DocumentFormat.OpenXml.Wordprocessing.Paragraph paragraph)
         {
             return paragraph.Descendants<Run>().Any(r => 
-                r.RunProperties?.Italic != null || r.RunProperties?.ItalicComplexScript != null);
+                IsOn(r.RunProperties?.Italic) || IsOn(r.RunProperties?.ItalicComplexScript));
         }
 
         /// <summary>
