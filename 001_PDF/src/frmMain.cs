@@ -27,6 +27,8 @@ namespace PDF
         private Dictionary<string, bool> filesCollection;
         public string selectedPath { get; set; }
         public bool UILoaded { get; set; }
+        // Joins the file paths kept for recovery; no Windows path can hold it.
+        private const char RecoveryPathSeparator = '|';
         #endregion
 
         PrivateFontCollection pfc = new PrivateFontCollection();
@@ -269,6 +271,7 @@ namespace PDF
                 else
                 {
                     cmbTargetLocation.SelectedIndex = 3;
+                    lblSaveTo.Text = path;
                 }
             }
             else
@@ -360,6 +363,10 @@ namespace PDF
                             reloadOnChange: false);
 
                 var config = builder.Build();
+                // The file is written again with every key it held and this key's new value.
+                var settings = config.AsEnumerable().ToDictionary(setting => setting.Key, setting => setting.Value);
+                settings[key] = value;
+                File.WriteAllText(settingFile, System.Text.Json.JsonSerializer.Serialize(settings));
             }
             catch (Exception ex)
             {
@@ -518,15 +525,46 @@ namespace PDF
         }
 
 
+        /// <summary>
+        /// Returns the keys of settings.json (see AddAppSetting); none while the file doesn't exist.
+        /// </summary>
         private AppSettingsSection getAppSettings()
         {
-            return null;
+            var appSettings = new AppSettingsSection();
+            var settingFile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "ObsaVel", "settings.json");
+            if (File.Exists(settingFile))
+            {
+                foreach (var setting in System.Text.Json.JsonSerializer.Deserialize<Dictionary<string, string>>(File.ReadAllText(settingFile)))
+                {
+                    appSettings.Settings.Add(setting.Key, setting.Value);
+                }
+            }
+            return appSettings;
         }
 
+        /// <summary>
+        /// After a run that was cut off ("0"), each file it had yet to convert that still exists
+        /// goes back into the list as Pending.
+        /// </summary>
         private void checkpointAndRecovery()
         {
             try
             {
+                AppSettingsSection appSettings = getAppSettings();
+                if (appSettings.Settings["lastConversionComplete"].Value == "0")
+                {
+                    string[] convertedFilePaths = appSettings.Settings["lastConvertedFilePaths"].Value.Split(RecoveryPathSeparator);
+                    foreach (string file in appSettings.Settings["lastToConvertFilePaths"].Value.Split(RecoveryPathSeparator))
+                    {
+                        if (!convertedFilePaths.Contains(file) && File.Exists(file) && !filesCollection.ContainsKey(file))
+                        {
+                            filesCollection.Add(file, true);
+                            AddFileToGrid(file);
+                        }
+                    }
+                    updateHeadingCount();
+                    setInitialStatusImage();
+                }
             }
             catch (Exception e)
             {
@@ -536,9 +574,9 @@ namespace PDF
         private void saveFilePathsForRecovery()
         {
             EnumerableRowCollection<string> filePaths = dtFilesToConvert.AsEnumerable().Select(r => r["FilePath"].ToString());
-            // Paths are joined with commas, so a path that itself contains a comma cannot be told
-            // apart when the list is split.
-            string stringifiedFilePaths = string.Join(",", filePaths);
+            // Paths are joined with a character that no Windows path can hold, so each one comes
+            // back whole when the list is split.
+            string stringifiedFilePaths = string.Join(RecoveryPathSeparator.ToString(), filePaths);
             AddAppSetting("lastToConvertFilePaths", stringifiedFilePaths);
         }
         #endregion
@@ -563,6 +601,8 @@ namespace PDF
         {
             string savingInDirectoryPath = LoadAppSetting();
             this.lblSaveTo.Text = savingInDirectoryPath;
+            setupAppSetting(getAppSettings());
+            setCmbLocation(getAppSettings());
             btnConvert.Enabled = false;
             btnPauseResume.Enabled = false;
             btnStop.Enabled = false;
@@ -903,7 +943,7 @@ namespace PDF
                         }
                         else
                         {
-                            AddAppSetting("lastConvertedFilePaths", sourceFile + "," + appSettings.Settings["lastConvertedFilePaths"].Value);
+                            AddAppSetting("lastConvertedFilePaths", sourceFile + RecoveryPathSeparator + appSettings.Settings["lastConvertedFilePaths"].Value);
                         }
 
                         // Handle pausing between conversions

@@ -1,12 +1,16 @@
-using System.Reflection;
 using Xunit;
-using static PDF.Tests.StartTests;
+using static PDF.Tests.Helpers;
 
 namespace PDF.Tests
 {
     public class ConvertTests
     {
         private readonly string folder = Docx.TempFolder();
+
+        public ConvertTests()
+        {
+            FreshSettings();
+        }
 
         [Fact]
         public void ConvertWritesThePdfIntoTheChosenFolderAndComesBackReadyWhenMinimised()
@@ -22,7 +26,7 @@ namespace PDF.Tests
                 Field<LinkLabel>(form, "lblSaveTo").Text = target;
                 form.AddNewRecord("report.docx", docx, "1 KB", "", "Pending");
 
-                typeof(frmMain).GetMethod("btnConvert_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+                Call(form, "btnConvert_Click", null, EventArgs.Empty);
                 Thread worker = Field<Thread>(form, "convertMeNow_Thread");
                 while (worker.IsAlive)
                 {

@@ -1,5 +1,5 @@
-using System.Reflection;
 using Xunit;
+using static PDF.Tests.Helpers;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
@@ -7,9 +7,9 @@ namespace PDF.Tests
 {
     public class StartTests
     {
-        internal static T Field<T>(object owner, string name)
+        public StartTests()
         {
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+            FreshSettings();
         }
 
         [Fact]
