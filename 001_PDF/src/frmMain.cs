@@ -991,7 +991,7 @@ namespace PDF
                 // When minimised, the balloon tip is shown in place of the done message.
                 if (this.WindowState == FormWindowState.Minimized)
                 {
-                    notifyIcon.ShowBalloonTip(1000);
+                    this.Invoke(new Action(() => notifyIcon.ShowBalloonTip(1000)));
                 }
                 else
                 {
@@ -1311,11 +1311,11 @@ namespace PDF
         {
             if(cmbTargetLocation.SelectedIndex != 0)
             {
-                locationToolTip.Show(this.lblSaveTo.Text, pnlHover);
+                locationToolTip.Show(this.lblSaveTo.Text, pnlHover, 0, pnlHover.Height);
             }
             else
             {
-                locationToolTip.Show("PDF File(s) will be saved at the same destination as source file!", pnlHover);
+                locationToolTip.Show("PDF File(s) will be saved at the same destination as source file!", pnlHover, 0, pnlHover.Height);
             }
         }
 
