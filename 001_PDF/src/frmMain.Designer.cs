@@ -771,7 +771,7 @@ namespace PDF
             "My Documents",
             "Custom"});
             this.cmbTargetLocation.ListBackColor = Color.White;
-            this.cmbTargetLocation.ListTextColor = Color.White;
+            this.cmbTargetLocation.ListTextColor = Color.FromArgb(65, 138, 127);
             this.cmbTargetLocation.Location = new Point(102, 64);
             this.cmbTargetLocation.MinimumSize = new Size(200, 30);
             this.cmbTargetLocation.Name = "cmbTargetLocation";

@@ -29,6 +29,8 @@ namespace PDF
         public bool UILoaded { get; set; }
         // Joins the file paths kept for recovery; no Windows path can hold it.
         private const char RecoveryPathSeparator = '|';
+        // The blank status image of every Pending row; one bitmap serves them all.
+        private readonly Bitmap pendingStatusImage = new Bitmap(1, 1);
         #endregion
 
         PrivateFontCollection pfc = new PrivateFontCollection();
@@ -218,7 +220,7 @@ namespace PDF
         }
 
         /// <summary>
-        /// New "Pending" rows get a blank 1x1 bitmap in place of the completed icon from
+        /// New "Pending" rows get the blank 1x1 bitmap in place of the completed icon from
         /// AddNewRecord. The status comparison here ignores case.
         /// </summary>
         private void setInitialStatusImage()
@@ -227,7 +229,7 @@ namespace PDF
             {
                 if (dgFilesToConvert.Rows[i].Cells[5].Value.ToString().ToLower() == "pending")
                 {
-                    dgFilesToConvert.Rows[i].Cells[0].Value = new Bitmap(1, 1);
+                    dgFilesToConvert.Rows[i].Cells[0].Value = pendingStatusImage;
                 }
             }
 
@@ -375,7 +377,8 @@ namespace PDF
 
         /// <summary>
         /// Called from the worker thread and always leaves the row's FileStatus as "pass" or
-        /// "fail", which DataGridView_CellFormatting turns into icons.
+        /// "fail", which DataGridView_CellFormatting turns into icons. The table is bound to the
+        /// grid, so the status is written on the UI thread.
         /// </summary>
         public void ConvertFile(string inputDocxPath, string outputPdfPath, int row)
         {
@@ -384,7 +387,7 @@ namespace PDF
                 // Prevent path traversal by validating the provided paths
                 if (!File.Exists(inputDocxPath))
                 {
-                    dtFilesToConvert.Rows[row]["FileStatus"] = "fail";
+                    this.Invoke(new Action(() => dtFilesToConvert.Rows[row]["FileStatus"] = "fail"));
                     return;
                 }
 
@@ -396,7 +399,7 @@ namespace PDF
 
                 if (inputPath != inputDocxPath || outputPath != outputPdfPath)
                 {
-                    dtFilesToConvert.Rows[row]["FileStatus"] = "fail";
+                    this.Invoke(new Action(() => dtFilesToConvert.Rows[row]["FileStatus"] = "fail"));
                     return;
                 }
 
@@ -406,12 +409,12 @@ namespace PDF
                 // Check if the conversion was successful
                 if (conversionSuccess && File.Exists(outputPdfPath))
                 {
-                    dtFilesToConvert.Rows[row]["FileStatus"] = "pass";
+                    this.Invoke(new Action(() => dtFilesToConvert.Rows[row]["FileStatus"] = "pass"));
                 }
                 else
                 {
                     // If conversion fails but no exception occurs
-                     dtFilesToConvert.Rows[row]["FileStatus"] = "fail";
+                     this.Invoke(new Action(() => dtFilesToConvert.Rows[row]["FileStatus"] = "fail"));
                     // The message box is shown through Invoke because this method runs on the
                     // worker thread.
                     this.Invoke(new Action(() => {
@@ -422,7 +425,7 @@ namespace PDF
             }
             catch (Exception ex)
             {
-                dtFilesToConvert.Rows[row]["FileStatus"] = "fail";
+                this.Invoke(new Action(() => dtFilesToConvert.Rows[row]["FileStatus"] = "fail"));
             }
         }
 
@@ -946,6 +949,10 @@ namespace PDF
                             AddAppSetting("lastConvertedFilePaths", sourceFile + RecoveryPathSeparator + appSettings.Settings["lastConvertedFilePaths"].Value);
                         }
 
+                        // Update progress counter; the file is counted even when the run stops
+                        // after it.
+                        ++counter;
+
                         // Handle pausing between conversions
                         while (bConversionPause)
                         {
@@ -957,9 +964,6 @@ namespace PDF
                         {
                             break;
                         }
-
-                        // Update progress counter
-                        ++counter;
 
                         this.Invoke(new Action(() =>
                         {
@@ -1114,7 +1118,7 @@ namespace PDF
         {
             // Column 4 is the FileDelete image column, so only clicks on the delete icon remove a
             // row.
-            if (dgFilesToConvert.CurrentCell.ColumnIndex.Equals(4) && e.RowIndex != -1 && dgFilesToConvert.CurrentCell != null && dgFilesToConvert.CurrentCell.Value != null)
+            if (dgFilesToConvert.CurrentCell != null && dgFilesToConvert.CurrentCell.ColumnIndex.Equals(4) && e.RowIndex != -1 && dgFilesToConvert.CurrentCell.Value != null)
             {
                 if (bConversionInProgress)
                 {

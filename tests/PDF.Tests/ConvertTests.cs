@@ -25,6 +25,8 @@ namespace PDF.Tests
                 form.selectedPath = target;
                 Field<LinkLabel>(form, "lblSaveTo").Text = target;
                 form.AddNewRecord("report.docx", docx, "1 KB", "", "Pending");
+                var statusThreads = new List<int>();
+                frmMain.dtFilesToConvert.ColumnChanged += (sender, e) => statusThreads.Add(Thread.CurrentThread.ManagedThreadId);
 
                 Call(form, "btnConvert_Click", null, EventArgs.Empty);
                 Thread worker = Field<Thread>(form, "convertMeNow_Thread");
@@ -39,6 +41,9 @@ namespace PDF.Tests
                 Assert.Equal("pass", frmMain.dtFilesToConvert.Rows[0]["FileStatus"]);
                 Assert.Equal("1 of 1 files converted", Field<Label>(form, "lblCounter").Text);
                 Assert.Equal("0 Files to Convert", Field<Label>(form, "lblHeading").Text);
+                // The table is bound to the grid, so the worker writes the status on the UI thread.
+                Assert.NotEmpty(statusThreads);
+                Assert.All(statusThreads, id => Assert.Equal(Thread.CurrentThread.ManagedThreadId, id));
             }
         }
 
@@ -48,6 +53,7 @@ namespace PDF.Tests
             string docx = Docx.Write(Path.Combine(folder, "a.docx"), Docx.Paragraph("text"));
             using (var form = new frmMain())
             {
+                IntPtr handle = form.Handle;
                 form.AddNewRecord("missing.docx", "", "", "", "Pending");
                 form.AddNewRecord("a.docx", docx, "", "", "Pending");
 
