@@ -293,7 +293,7 @@ namespace HelloWorldLibrary
             // An empty table adds no spacing and returns y unchanged.
             if (!rows.Any()) return yPosition;
 
-            // Simple table rendering - bordered cells of equal width with fixed row height
+            // Simple table rendering - bordered cells of equal width, each row as tall as its text
             double columnWidth = 5;
             double marginLeft = DefaultMargin;
             double tableWidth = page.Width - (DefaultMargin * 2);
@@ -309,9 +309,14 @@ namespace HelloWorldLibrary
                 double cellWidth = tableWidth / cells.Count;
                 double rowHeight = 0;
                 double xPos = marginLeft;
+                // The cells of a row are as tall as the one whose text wraps to the most lines,
+                // with 5 points of padding above and below, and 30 points at least.
+                double cellHeight = 30;
+                foreach (var cell in cells)
+                    cellHeight = Math.Max(cellHeight, CountLines(gfx, GetCellText(cell), font, cellWidth - 2 * columnWidth) * font.GetHeight() + 2 * columnWidth);
 
                 // Check if we need a new page
-                if (yPosition > page.Height - DefaultMargin - 50)
+                if (yPosition > page.Height - DefaultMargin - 50 || yPosition + cellHeight > page.Height - DefaultMargin)
                 {
                     page = pdfDocument.AddPage();
                     gfx = XGraphics.FromPdfPage(page);
@@ -322,29 +327,59 @@ namespace HelloWorldLibrary
                 // Process each cell in the row
                 foreach (var cell in cells)
                 {
-                    // Text of all paragraphs in the cell, nested ones included, is joined with
-                    // single spaces.
-                    string cellText = string.Join(" ", cell.Descendants<DocumentFormat.OpenXml.Wordprocessing.Paragraph>()
-                        .Select(p => GetParagraphText(p)));
+                    string cellText = GetCellText(cell);
 
                     // Draw cell border
-                    XRect rectangle = new XRect(xPos, yPosition, cellWidth, 30);
+                    XRect rectangle = new XRect(xPos, yPosition, cellWidth, cellHeight);
                     gfx.DrawRectangle(XPens.Black, rectangle);
 
                     // Draw text within cell with padding
                     XRect textRect = new XRect(xPos + columnWidth, yPosition + columnWidth, 
-                        cellWidth - 2 * columnWidth, 30 - 2 * columnWidth);
+                        cellWidth - 2 * columnWidth, cellHeight - 2 * columnWidth);
                     textFormatter.DrawString(cellText, font, XBrushes.Black, textRect, XStringFormats.TopLeft);
 
                     xPos += cellWidth;
-                    rowHeight = Math.Max(rowHeight, 30);
+                    rowHeight = Math.Max(rowHeight, cellHeight);
                 }
 
-                // Every non-empty row advances y by exactly 30 points.
+                // Every non-empty row advances y by its cells' height.
                 yPosition += rowHeight;
             }
 
             return yPosition + 10; // Extra spacing after table
+        }
+
+        /// <summary>
+        /// Text of all paragraphs in the cell, nested ones included, joined with single spaces.
+        /// </summary>
+        private string GetCellText(TableCell cell)
+        {
+            return string.Join(" ", cell.Descendants<DocumentFormat.OpenXml.Wordprocessing.Paragraph>()
+                .Select(p => GetParagraphText(p)));
+        }
+
+        /// <summary>
+        /// The number of lines XTextFormatter lays the text out on in the given width: a word that
+        /// would pass the width starts a new line unless it is the first on its line, and each
+        /// new line character starts one too.
+        /// </summary>
+        private static int CountLines(XGraphics gfx, string text, XFont font, double width)
+        {
+            double spaceWidth = gfx.MeasureString("x\u00a0x", font).Width - gfx.MeasureString("xx", font).Width;
+            int lines = 1;
+            double x = 0;
+            foreach (Match word in Regex.Matches(text, @"\n|(?:\S|\u00a0)+"))
+            {
+                double wordWidth = word.Value == "\n" ? 0 : gfx.MeasureString(word.Value, font).Width;
+                if (word.Value == "\n" || (x != 0 && x + wordWidth > width))
+                {
+                    lines++;
+                    x = 0;
+                }
+                if (word.Value != "\n")
+                    x += wordWidth + spaceWidth;
+            }
+            return lines;
         }
 
         private string GetParagraphText(DocumentFormat.OpenXml.Wordprocessing.Paragraph paragraph)

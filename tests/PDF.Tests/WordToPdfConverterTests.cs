@@ -26,6 +26,7 @@ namespace PDF.Tests
         public void AllOfTheDocumentsTextIsInThePdfInItsFonts()
         {
             string longText = string.Join(" ", Enumerable.Range(1, 120).Select(i => "word" + i)) + " lastword";
+            string longCell = string.Join(" ", Enumerable.Range(1, 40).Select(i => "cellword" + i)) + " celllast";
             string docx = Docx.Write(Path.Combine(folder, "all.docx"),
                 Heading("Title"),
                 Docx.Paragraph("strong", new RunProperties(new Bold())),
@@ -35,7 +36,9 @@ namespace PDF.Tests
                 new Paragraph(new Run(new Text("before"), new Break(), new Text("afterbreak"), new TabChar(), new Text("aftertab"))),
                 new Table(new TableRow(
                     new TableCell(Docx.Paragraph("cellone")),
-                    new TableCell(new Paragraph(new Run(new Text("celltwo"), new TabChar(), new Text("cellthree")))))));
+                    new TableCell(new Paragraph(new Run(new Text("celltwo"), new TabChar(), new Text("cellthree"))))),
+                    new TableRow(new TableCell(Docx.Paragraph(longCell)))),
+                Docx.Paragraph("aftertable"));
             string pdfPath = Path.Combine(folder, "all.pdf");
 
             converter.ConvertToPdf(docx, pdfPath);
@@ -43,12 +46,15 @@ namespace PDF.Tests
             using (var pdf = PdfDocument.Open(pdfPath))
             {
                 var words = pdf.GetPages().SelectMany(p => p.GetWords()).Select(w => w.Text).ToList();
-                Assert.Subset(new HashSet<string>(words), new HashSet<string> { "Title", "word1", "word60", "lastword", "before", "afterbreak", "aftertab", "cellone", "celltwo", "cellthree" });
+                Assert.Subset(new HashSet<string>(words), new HashSet<string> { "Title", "word1", "word60", "lastword", "before", "afterbreak", "aftertab", "cellone", "celltwo", "cellthree", "celllast", "aftertable" });
                 // Wrapped inside the margins: the long paragraph takes several lines.
                 var first = pdf.GetPage(1).GetWords().First(w => w.Text == "word1");
                 var last = pdf.GetPage(1).GetWords().First(w => w.Text == "lastword");
                 Assert.True(last.BoundingBox.Bottom < first.BoundingBox.Bottom - 30);
                 Assert.True(pdf.GetPage(1).GetWords().Max(w => w.BoundingBox.Right) <= pdf.GetPage(1).Width - 50);
+                // A cell's text wraps inside the cell, and what follows the table starts below it.
+                var lastInCell = pdf.GetPage(1).GetWords().First(w => w.Text == "celllast");
+                Assert.True(pdf.GetPage(1).GetWords().First(w => w.Text == "aftertable").BoundingBox.Top < lastInCell.BoundingBox.Bottom);
 
                 Assert.Contains("Bold", FontOf(pdf, "Title"));
                 Assert.Contains("Bold", FontOf(pdf, "strong"));
