@@ -2,9 +2,9 @@
 # Builds the program and starts it under Mono with this host's stand-ins (see README).
 set -e
 top=$(cd "$(dirname "$0")" && pwd)
-out="$top/001_PDF/src/bin/Debug/net48"
+out="$top/PDF/bin/Debug/net48"
 sh "$top/stubs/install-fonts.sh"
-dotnet build -v q "$top/001_PDF/src/PDF.csproj"
+dotnet build -v q "$top/PDF/PDF.csproj"
 gcc -shared -fPIC -o "$out/libuser32.so" "$top/stubs/user32.c"
 # The built-in default folder C:\ConvertedPDFFiles is a Windows drive path, which Mono takes as a
 # relative name: on first start, point ConvertedDirectoryPath at a folder under $HOME instead.
