@@ -119,10 +119,8 @@ namespace HelloWorldLibrary
             // Drawing positions are in points, so 50 points of margin is about 0.69 inch at 72 per
             // inch.
             double yPosition = DefaultMargin;
-            // 100 equals twice the 50-point margin; on a 612-point-wide page this leaves 512
-            // points.
-            double pageWidth = page.Width - 100; // Account for left and right margins
-            double maxHeight = page.Height - 100; // Account for top and bottom margins
+            // On a 612-point-wide page this leaves 512 points.
+            double pageWidth = page.Width - (DefaultMargin * 2); // Account for left and right margins
 
             // Open the Word document
             using (WordprocessingDocument wordDoc = WordprocessingDocument.Open(wordFilePath, false))
@@ -294,7 +292,7 @@ namespace HelloWorldLibrary
             if (!rows.Any()) return yPosition;
 
             // Simple table rendering - bordered cells of equal width, each row as tall as its text
-            double columnWidth = 5;
+            double cellPadding = 5;
             double marginLeft = DefaultMargin;
             double tableWidth = page.Width - (DefaultMargin * 2);
 
@@ -307,13 +305,12 @@ namespace HelloWorldLibrary
                 // Cell widths are equal per row, so rows with different cell counts do not line
                 // up; e.g. 512 points over 4 cells gives 128 each.
                 double cellWidth = tableWidth / cells.Count;
-                double rowHeight = 0;
                 double xPos = marginLeft;
                 // The cells of a row are as tall as the one whose text wraps to the most lines,
                 // with 5 points of padding above and below, and 30 points at least.
                 double cellHeight = 30;
                 foreach (var cell in cells)
-                    cellHeight = Math.Max(cellHeight, CountLines(gfx, GetCellText(cell), font, cellWidth - 2 * columnWidth) * font.GetHeight() + 2 * columnWidth);
+                    cellHeight = Math.Max(cellHeight, CountLines(gfx, GetCellText(cell), font, cellWidth - 2 * cellPadding) * font.GetHeight() + 2 * cellPadding);
 
                 // Check if we need a new page
                 if (yPosition > page.Height - DefaultMargin - 50 || yPosition + cellHeight > page.Height - DefaultMargin)
@@ -334,16 +331,15 @@ namespace HelloWorldLibrary
                     gfx.DrawRectangle(XPens.Black, rectangle);
 
                     // Draw text within cell with padding
-                    XRect textRect = new XRect(xPos + columnWidth, yPosition + columnWidth, 
-                        cellWidth - 2 * columnWidth, cellHeight - 2 * columnWidth);
+                    XRect textRect = new XRect(xPos + cellPadding, yPosition + cellPadding, 
+                        cellWidth - 2 * cellPadding, cellHeight - 2 * cellPadding);
                     textFormatter.DrawString(cellText, font, XBrushes.Black, textRect, XStringFormats.TopLeft);
 
                     xPos += cellWidth;
-                    rowHeight = Math.Max(rowHeight, cellHeight);
                 }
 
                 // Every non-empty row advances y by its cells' height.
-                yPosition += rowHeight;
+                yPosition += cellHeight;
             }
 
             return yPosition + 10; // Extra spacing after table
