@@ -891,7 +891,7 @@ namespace PDF
                         // The row index is looked up before ConvertFile, which writes the "pass"
                         // or "fail" status back through this index.
                         int rowIndex = dtFilesToConvert.Rows.IndexOf(dr);
-                        string targetFile = lblSaveTo.Text?.ToString() ?? "";
+                        string targetFile = lblSaveTo.Text ?? "";
                         
                         // If the target directory doesn't exist, create it
                         if (!System.IO.Directory.Exists(targetFile))
