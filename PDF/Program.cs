@@ -7,7 +7,7 @@ namespace PDF
         /// activates the window when it arrives. WM_APP (0x8000) and above are free for a program's
         /// own messages.
         /// </summary>
-        public const int _id = 0x8000 + 1;
+        public const int WM_SHOWME = 0x8000 + 1;
 
         [STAThread]
         static void Main()

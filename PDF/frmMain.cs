@@ -585,12 +585,12 @@ namespace PDF
         #endregion
 
         /// <summary>
-        /// A message whose id equals Program._id restores and activates the window. The message is
-        /// still passed on to the base handler.
+        /// A message whose id equals Program.WM_SHOWME restores and activates the window. The
+        /// message is still passed on to the base handler.
         /// </summary>
         protected override void WndProc(ref Message m)
         {
-            if (m.Msg == Program._id)
+            if (m.Msg == Program.WM_SHOWME)
             {
                 this.Show();
                 this.WindowState = FormWindowState.Normal;
